@@ -1,5 +1,6 @@
 [global::System.Serializable]
 public partial class Red_UVScroller : global::UnityEngine.MonoBehaviour {
+    public float speedX, speedY, timeWentX, timeWentY;
     public Red_UVScroller() => speedY = 0.5f;
     public void Start() {
     }

@@ -1,5 +1,8 @@
 [global::System.Serializable]
 public partial class Red_rotateThis : global::UnityEngine.MonoBehaviour {
+    public float rotationSpeedX, rotationSpeedY, rotationSpeedZ;
+    public bool local;
+    public global::UnityEngine.Vector3 rotationVector;
     public Red_rotateThis() {
         rotationSpeedX = 90;
         local = true;
