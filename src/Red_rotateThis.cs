@@ -9,10 +9,9 @@ public partial class Red_rotateThis : global::UnityEngine.MonoBehaviour {
         rotationVector = new global::UnityEngine.Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ);
     }
     public void Update() {
-        bool expected = true;
         // Speeds are degrees per second; deltaTime keeps spin frame-rate independent. Local spins
         // about the object's own axes, otherwise world axes.
-        if (local == expected) this.transform.Rotate(new global::UnityEngine.Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * global::UnityEngine.Time.deltaTime);
+        if (local) this.transform.Rotate(new global::UnityEngine.Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * global::UnityEngine.Time.deltaTime);
         if (!local) this.transform.Rotate(new global::UnityEngine.Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * global::UnityEngine.Time.deltaTime, global::UnityEngine.Space.World);
     }
 }
